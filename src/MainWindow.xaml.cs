@@ -146,21 +146,22 @@ namespace CURB2touch
             for (int n = 0; n < tabs.Length; n++)
             {
                 // Parabolas are drawn before lines in a separate pass, so lines always paint over
-                // curves of any row.
-                if (curbChecks[n].IsChecked == true && tabs[n].SelectedIndex == 0 && curbCoefficients[n].Text != "")
+                // curves of any row. A box that is empty, or still holds text that is not a number
+                // because it has not yet lost focus, leaves its row out.
+                if (curbChecks[n].IsChecked == true && tabs[n].SelectedIndex == 0 && double.TryParse(curbCoefficients[n].Text, out double coefficient))
                 {
                     // Each row's plot colour comes from its tab's background, which must be a
                     // SolidColorBrush or this cast throws.
                     SolidColorBrush brush = (SolidColorBrush)tabs[n].Background;
-                    PlotCurb(Convert.ToDouble(curbCoefficients[n].Text), brush.Color, dc);
+                    PlotCurb(coefficient, brush.Color, dc);
                 }
             }
             for (int n = 0; n < tabs.Length; n++)
             {
-                if (lineChecks[n].IsChecked == true && tabs[n].SelectedIndex == 1 && lineSlopes[n].Text != "" && lineIntercepts[n].Text != "")
+                if (lineChecks[n].IsChecked == true && tabs[n].SelectedIndex == 1 && double.TryParse(lineSlopes[n].Text, out double slope) && double.TryParse(lineIntercepts[n].Text, out double intercept))
                 {
                     SolidColorBrush brush = (SolidColorBrush)tabs[n].Background;
-                    PlotLine(Convert.ToDouble(lineSlopes[n].Text), Convert.ToDouble(lineIntercepts[n].Text), brush.Color, dc);
+                    PlotLine(slope, intercept, brush.Color, dc);
                 }
             }
 
@@ -392,17 +393,22 @@ namespace CURB2touch
             Settings.Default.Col_GLine2 = BrushColor(settingWindow.btnColGLine2.Background);
             Settings.Default.Col_GXYLine = BrushColor(settingWindow.btnColGXYLine.Background);
             Settings.Default.Col_GMem = BrushColor(settingWindow.btnColGMem.Background);
-            // The sizes are parsed in order. On the first value that fails to parse, the sizes
-            // already assigned stay changed and the rest keep their old values, with no message.
+            // All four sizes are parsed before any is stored. If one fails to parse, every size
+            // keeps its old value and a message says so.
             try
             {
-                Settings.Default.Size_GLine1 = Convert.ToDouble(settingWindow.tbGLine1.Text);
-                Settings.Default.Size_GLine2 = Convert.ToDouble(settingWindow.tbGLine2.Text);
-                Settings.Default.Size_XYLine = Convert.ToDouble(settingWindow.tbGXYLine.Text);
-                Settings.Default.Size_PlotLine = Convert.ToDouble(settingWindow.tbGPlotLine.Text);
+                double line1 = Convert.ToDouble(settingWindow.tbGLine1.Text);
+                double line2 = Convert.ToDouble(settingWindow.tbGLine2.Text);
+                double xyLine = Convert.ToDouble(settingWindow.tbGXYLine.Text);
+                double plotLine = Convert.ToDouble(settingWindow.tbGPlotLine.Text);
+                Settings.Default.Size_GLine1 = line1;
+                Settings.Default.Size_GLine2 = line2;
+                Settings.Default.Size_XYLine = xyLine;
+                Settings.Default.Size_PlotLine = plotLine;
             }
             catch
             {
+                MessageBox.Show("線の太さに数値ではない値があるため、線の太さは変更しませんでした。", "警告！", MessageBoxButton.OK, MessageBoxImage.Exclamation);
             }
             Settings.Default.isWinMax = settingWindow.cbMaxWin.IsChecked.Value;
             Settings.Default.isInputAssist = settingWindow.cbAssist.IsChecked.Value;
@@ -947,11 +953,14 @@ namespace CURB2touch
             scroll_start_y = e.GetPosition(this).Y;
             scrollbar1_pos = scrollBar1.Value;
             scrollbar2_pos = scrollBar2.Value;
+            // The capture keeps MouseUp coming here when the button is released off the image.
+            image1.CaptureMouse();
         }
 
         private void image1_MouseUp(object sender, MouseButtonEventArgs e)
         {
             isScrolling = false;
+            image1.ReleaseMouseCapture();
         }
 
         /// <summary>
