@@ -19,7 +19,7 @@ namespace CURB2touch
 
         private int[] Scale = new int[] { 5, 10, 15, 20, 25, 30, 35, 40, 45, 50, 55, 60, 65, 70, 75, 80 };
         private int ScaleMax = 15;
-        private int CS = 2;
+        private int ScaleIndex = 2;
         /// <summary>
         /// The flag stays true for the whole of InitializeComponent and the settings load. It
         /// silences the checkbox, tab and scroll handlers that fire during that time.
@@ -49,9 +49,9 @@ namespace CURB2touch
             double originY = imageBorder.ActualHeight * scrollBar2.Value / 100d;
             double width = imageBorder.ActualWidth;
             double height = imageBorder.ActualHeight;
-            // Step is half a unit in pixels. At the starting CS of 2 it is 15 px, so one unit is
-            // 30 px and a label is drawn at every second grid line.
-            int step = Scale[CS];
+            // Step is half a unit in pixels. At the starting ScaleIndex of 2 it is 15 px, so one
+            // unit is 30 px and a label is drawn at every second grid line.
+            int step = Scale[ScaleIndex];
             Color[] lineColors = new Color[2];
             double[] lineSizes = new double[2];
             int count;
@@ -182,7 +182,7 @@ namespace CURB2touch
         {
             double originX = imageBorder.ActualWidth * scrollBar1.Value / 100d;
             double originY = imageBorder.ActualHeight * scrollBar2.Value / 100d;
-            int unit = Scale[CS] * 2;
+            int unit = Scale[ScaleIndex] * 2;
             Pen pen = new Pen(new SolidColorBrush(color), Settings.Default.Size_PlotLine);
             double prevX = 0d;
             double prevY = 0d;
@@ -251,7 +251,7 @@ namespace CURB2touch
         {
             double originX = imageBorder.ActualWidth * scrollBar1.Value / 100d;
             double originY = imageBorder.ActualHeight * scrollBar2.Value / 100d;
-            int unit = Scale[CS] * 2;
+            int unit = Scale[ScaleIndex] * 2;
 
             double rightX = imageBorder.ActualWidth - originX;
             double rightY = (slope * (rightX / unit) + intercept) * unit;
@@ -427,12 +427,12 @@ namespace CURB2touch
             double originX = imageBorder.ActualWidth * scrollBar1.Value / 100d;
             double originY = imageBorder.ActualHeight * scrollBar2.Value / 100d;
             Point mouse = e.GetPosition(this);
-            // One unit is Scale[CS]·2 px, so the status bar shows graph coordinates. With unit 30,
-            // a cursor 45 px right of the origin reads 1.50.
-            double x = (mouse.X - originX) / (Scale[CS] * 2d);
+            // One unit is Scale[ScaleIndex]·2 px, so the status bar shows graph coordinates. With
+            // unit 30, a cursor 45 px right of the origin reads 1.50.
+            double x = (mouse.X - originX) / (Scale[ScaleIndex] * 2d);
             // The position is relative to the window while the origin is relative to the plot
             // area, which sits below the menu, so the menu height is added back.
-            double y = (originY + menu1.Height - mouse.Y) / (Scale[CS] * 2d);
+            double y = (originY + menu1.Height - mouse.Y) / (Scale[ScaleIndex] * 2d);
             tbStatus.Text = "マウスカーソルの位置：(" + x.ToString("F") + "," + y.ToString("F") + ")";
 
             if (isScrolling)
@@ -498,11 +498,11 @@ namespace CURB2touch
 
         private void MenuItem_Click_3(object sender, RoutedEventArgs e)
         {
-            // CS indexes Scale, whose last index is ScaleMax (15), so zooming stops at 80 px per
-            // half unit.
-            if (++CS > ScaleMax)
+            // ScaleIndex points into Scale, whose last index is ScaleMax (15), so zooming stops at
+            // 80 px per half unit.
+            if (++ScaleIndex > ScaleMax)
             {
-                CS = ScaleMax;
+                ScaleIndex = ScaleMax;
             }
             PlotMesh();
         }
@@ -510,9 +510,9 @@ namespace CURB2touch
         private void MenuItem_Click_4(object sender, RoutedEventArgs e)
         {
             // Zooming out stops at index 0, which is 5 px per half unit.
-            if (--CS < 0)
+            if (--ScaleIndex < 0)
             {
-                CS = 0;
+                ScaleIndex = 0;
             }
             PlotMesh();
         }
@@ -921,17 +921,17 @@ namespace CURB2touch
             // depends on how often delta events arrive.
             if (e.DeltaManipulation.Scale.X > 1d)
             {
-                if (++CS > ScaleMax)
+                if (++ScaleIndex > ScaleMax)
                 {
-                    CS = ScaleMax;
+                    ScaleIndex = ScaleMax;
                 }
                 PlotMesh();
             }
             else if (e.DeltaManipulation.Scale.X < 1d)
             {
-                if (--CS < 0)
+                if (--ScaleIndex < 0)
                 {
-                    CS = 0;
+                    ScaleIndex = 0;
                 }
                 PlotMesh();
             }
