@@ -105,33 +105,33 @@ namespace CURB2touch
             dc.DrawLine(new Pen(new SolidColorBrush(toColor(Settings.Default.Col_GXYLine)), Settings.Default.Size_XYLine), new Point(originX, 0d), new Point(originX, height));
 
             // axis labels
-            DrawMemory(dc, "0", new Point(originX + 2d, originY + 2d));
+            DrawScaleLabel(dc, "0", new Point(originX + 2d, originY + 2d));
 
             count = 1;
             // Labels step two grid lines (one unit) at a time: with step 15, "1" goes at origin +
             // 30 and "2" at origin + 60.
             for (pos = (int)(originX + step * 2); pos < width; pos += step * 2)
             {
-                DrawMemory(dc, (count++).ToString(), new Point(pos - 5, originY + 2d));
+                DrawScaleLabel(dc, (count++).ToString(), new Point(pos - 5, originY + 2d));
             }
             count = -1;
             // Stopping at pos > 7 matches the 7 px left shift of negative labels, so their text
             // never starts left of the border.
             for (pos = (int)(originX - step * 2); pos > 7; pos -= step * 2)
             {
-                DrawMemory(dc, (count--).ToString(), new Point(pos - 7, originY + 2d));
+                DrawScaleLabel(dc, (count--).ToString(), new Point(pos - 7, originY + 2d));
             }
             count = -1;
             // Screen y grows downward, so labels below the origin count negative and those above
             // count positive.
             for (pos = (int)(originY + step * 2); pos < height; pos += step * 2)
             {
-                DrawMemory(dc, (count--).ToString(), new Point(originX + 2d, pos - 4));
+                DrawScaleLabel(dc, (count--).ToString(), new Point(originX + 2d, pos - 4));
             }
             count = 1;
             for (pos = (int)(originY - step * 2); pos > 0; pos -= step * 2)
             {
-                DrawMemory(dc, (count++).ToString(), new Point(originX + 2d, pos - 4));
+                DrawScaleLabel(dc, (count++).ToString(), new Point(originX + 2d, pos - 4));
             }
 
             // These arrays are indexed by row, so the nth entry of each must belong to the same
@@ -168,7 +168,7 @@ namespace CURB2touch
             dc.Close();
         }
 
-        private void DrawMemory(DrawingContext dc, string text, Point position)
+        private void DrawScaleLabel(DrawingContext dc, string text, Point position)
         {
             dc.DrawText(new FormattedText(text, CultureInfo.CurrentUICulture, FlowDirection.LeftToRight, new Typeface("Verdana"), 9d, new SolidColorBrush(toColor(Settings.Default.Col_GMem))), position);
         }
